@@ -9,7 +9,7 @@ namespace Dial.ExcelLibrary.Exporting
 		public void SaveAs(string filepath, ExcelLibraryModel excelLibraryModel)
 		{
 			// If the folder is missing, nothing is saved and nothing is thrown.
-			if (Directory.Exists(Path.GetDirectoryName(filepath)))
+			if (Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(filepath))))
 			{
 				// Disposing the clone writes the file.
 				excelLibraryModel.SpreadsheetDocument.Clone(filepath).Dispose();

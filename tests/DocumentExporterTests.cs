@@ -10,10 +10,9 @@ public class DocumentExporterTest
 	[TestMethod]
 	public void SaveAs()
 	{
-		var path = Path.GetTempPath() + "book.xlsx";
-		File.Delete(path);
-		new DocumentExporter().SaveAs(path, new ExcelLibraryModel());
-		Assert.IsTrue(File.Exists(path));
+		File.Delete("book.xlsx");
+		new DocumentExporter().SaveAs("book.xlsx", new ExcelLibraryModel());
+		Assert.IsTrue(File.Exists("book.xlsx"));
 		new DocumentExporter().SaveAs("missing/book.xlsx", new ExcelLibraryModel());
 		Assert.IsFalse(Directory.Exists("missing"));
 	}
